@@ -36,10 +36,10 @@ namespace StandUp
         public Form1()
         {
             InitializeComponent();
-            InitConstols();
+            InitControls();
         }
 
-        private void InitConstols()
+        private void InitControls()
         {
             // Assigning the text raises TextChanged, so a connection to this host is attempted as
             // soon as the form is built.

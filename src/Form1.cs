@@ -20,7 +20,7 @@ namespace StandUp
         TextToSpeechProxy tts;
         TextToSpeechProxy name;
         TextToSpeechProxy formula;
-        MotionProxy moove;
+        MotionProxy move;
         AudioPlayerProxy win;
         TextToSpeechProxy tryagain;
         BehaviorManagerProxy beh1;
@@ -110,28 +110,28 @@ namespace StandUp
 
         private void forwardbtn_Click(object sender, EventArgs e)
         {
-            moove = new MotionProxy(NAOIptxt.Text, NAOQI_DEFAULT_PORT);
+            move = new MotionProxy(NAOIptxt.Text, NAOQI_DEFAULT_PORT);
             // walkTo takes x, y and a turn relative to the robot: 0.2 here moves it 0.2 m forward.
-            moove.walkTo(0.2f, 0.0f, 0.0f);
+            move.walkTo(0.2f, 0.0f, 0.0f);
         }
 
         private void backbtn_Click(object sender, EventArgs e)
         {
-            moove = new MotionProxy(NAOIptxt.Text, NAOQI_DEFAULT_PORT);
-            moove.walkTo(-0.2f, 0.0f, 0.0f);
+            move = new MotionProxy(NAOIptxt.Text, NAOQI_DEFAULT_PORT);
+            move.walkTo(-0.2f, 0.0f, 0.0f);
         }
 
         private void leftbtn_Click(object sender, EventArgs e)
         {
-            moove = new MotionProxy(NAOIptxt.Text, NAOQI_DEFAULT_PORT);
+            move = new MotionProxy(NAOIptxt.Text, NAOQI_DEFAULT_PORT);
             // Positive y is to the robot's left, so the right step uses -0.2.
-            moove.walkTo(0.0f, 0.2f, 0.0f);
+            move.walkTo(0.0f, 0.2f, 0.0f);
         }
 
         private void rightbtn_Click(object sender, EventArgs e)
         {
-            moove = new MotionProxy(NAOIptxt.Text, NAOQI_DEFAULT_PORT);
-            moove.walkTo(0.0f, -0.2f, 0.0f);
+            move = new MotionProxy(NAOIptxt.Text, NAOQI_DEFAULT_PORT);
+            move.walkTo(0.0f, -0.2f, 0.0f);
         }
 
         private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
